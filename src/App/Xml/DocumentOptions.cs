@@ -1,0 +1,4 @@
+namespace App.Xml {
+    internal sealed class DocumentOptions {
+    }
+}
